@@ -2133,8 +2133,7 @@ namespace InquiryWeb
             try
             {
                 ISessionManager iSMgr = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage iMsg = iSMgr.GetMessageObject();
-                iMsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
+                iSMgr.GetMessageObject().AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
             }
             catch (Exception)
             {

@@ -2933,9 +2933,8 @@ namespace InquiryWeb
         {
             try
             {
-                ISessionManager isApp = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage obSession = isApp.GetMessageObject();
-                obSession.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                ISessionManager iSMgr = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                iSMgr.GetMessageObject().AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

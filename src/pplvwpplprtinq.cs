@@ -5,7 +5,6 @@ using System.Xml;
 using System.Collections;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Mod = InquiryWeb;
 using Ramco.VW.RT.State;
 using System.Collections.Generic;
 using Plf.Ramco.WebCallout.Interface;
@@ -2106,15 +2105,13 @@ namespace InquiryWeb
 		{
 		    try
             {
-                ISessionManager objSessMgr =
-                    ((Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"]);
-                IMessage objMessage = objSessMgr.GetMessageObject();
+                ISessionManager objSessMgr = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 
-                objMessage.AddMessage(sErrNumber, sErrMessage,
+                objSessMgr.GetMessageObject().AddMessage(sErrNumber, sErrMessage,
                     sMethod, string.Empty, "5");
             }
             //Trapping Exceptions at this level - as this is not BL
-		    catch (Exception exx)
+		    catch (Exception)
             { }
 		}
 
